@@ -1,0 +1,103 @@
+using System.Collections.Generic;
+using System.Drawing;
+using System.Text;
+
+namespace Lormebex.Printing
+{
+	/// <summary>
+	/// The report laid out as runs of text, each with its font and position, line by line. Draw
+	/// paints them; ToString gives the report's text, one line of the report to a line.
+	/// </summary>
+	public class Render
+	{
+		public static readonly Font DefaultFont = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular);
+		public static readonly Font DefaultBoldFont = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold);
+		public static readonly Font DefaultUnderlineFont = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Underline);
+
+		private static readonly Graphics Pomiar = Graphics.FromImage(new Bitmap(1, 1));
+		private static readonly StringFormat Format = new StringFormat(StringFormat.GenericTypographic) {
+			FormatFlags = StringFormatFlags.MeasureTrailingSpaces
+		};
+
+		private class Fragment
+		{
+			public string Text;
+			public Font Font;
+			public PointF Polozenie;
+			public int Wiersz;
+		}
+
+		private List<Fragment> fragmenty = new List<Fragment>();
+		private Font font = DefaultFont;
+		private float x;
+		private float margines;
+		private int wiersz;
+
+		/// <summary>
+		/// Adds the text to the current line in the current font.
+		/// </summary>
+		public void Write(string text)
+		{
+			Fragment fragment = new Fragment();
+			fragment.Text = text;
+			fragment.Font = font;
+			fragment.Polozenie = new PointF(x, wiersz * DefaultFont.Height);
+			fragment.Wiersz = wiersz;
+			fragmenty.Add(fragment);
+			x += Pomiar.MeasureString(text, font, PointF.Empty, Format).Width;
+		}
+
+		/// <summary>
+		/// Ends the line; the next one starts at the margin.
+		/// </summary>
+		public void NewLine()
+		{
+			wiersz ++;
+			x = margines;
+		}
+
+		public void Font(Font font)
+		{
+			this.font = font;
+		}
+
+		/// <summary>
+		/// The lines that follow start where the text on the current line now ends.
+		/// </summary>
+		public void SetMargin()
+		{
+			margines = x;
+		}
+
+		/// <summary>
+		/// The lines that follow start at the left edge again, and so does the current one while
+		/// nothing is written on it.
+		/// </summary>
+		public void ResetMargin()
+		{
+			if (x == margines) {
+				x = 0;
+			}
+			margines = 0;
+		}
+
+		public void Draw(Graphics g)
+		{
+			foreach (Fragment fragment in fragmenty) {
+				g.DrawString(fragment.Text, fragment.Font, Brushes.Black, fragment.Polozenie, Format);
+			}
+		}
+
+		public override string ToString()
+		{
+			StringBuilder[] wiersze = new StringBuilder[wiersz + 1];
+			for (int i = 0; i <= wiersz; i ++) {
+				wiersze[i] = new StringBuilder();
+			}
+			foreach (Fragment fragment in fragmenty) {
+				wiersze[fragment.Wiersz].Append(fragment.Text);
+			}
+			return string.Join("\n", (object[])wiersze);
+		}
+	}
+}
