@@ -24,6 +24,7 @@ namespace Lormebex.Printing
 			public string Text;
 			public Font Font;
 			public PointF Polozenie;
+			public float Szerokosc;
 			public int Wiersz;
 		}
 
@@ -42,9 +43,10 @@ namespace Lormebex.Printing
 			fragment.Text = text;
 			fragment.Font = font;
 			fragment.Polozenie = new PointF(x, wiersz * DefaultFont.Height);
+			fragment.Szerokosc = Pomiar.MeasureString(text, font, PointF.Empty, Format).Width;
 			fragment.Wiersz = wiersz;
 			fragmenty.Add(fragment);
-			x += Pomiar.MeasureString(text, font, PointF.Empty, Format).Width;
+			x += fragment.Szerokosc;
 		}
 
 		/// <summary>
@@ -84,7 +86,17 @@ namespace Lormebex.Printing
 		public void Draw(Graphics g)
 		{
 			foreach (Fragment fragment in fragmenty) {
-				g.DrawString(fragment.Text, fragment.Font, Brushes.Black, fragment.Polozenie, Format);
+				if (!fragment.Font.Underline) {
+					g.DrawString(fragment.Text, fragment.Font, Brushes.Black, fragment.Polozenie, Format);
+					continue;
+				}
+				// Mono's GDI+ paints no underline, so the text goes without it and the line is
+				// drawn under it here, the same on every platform.
+				using (Font font = new Font(fragment.Font, fragment.Font.Style & ~FontStyle.Underline)) {
+					g.DrawString(fragment.Text, font, Brushes.Black, fragment.Polozenie, Format);
+				}
+				float y = fragment.Polozenie.Y + fragment.Font.GetHeight(g) - 1;
+				g.DrawLine(Pens.Black, fragment.Polozenie.X, y, fragment.Polozenie.X + fragment.Szerokosc, y);
 			}
 		}
 
