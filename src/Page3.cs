@@ -1,7 +1,3 @@
-using System;
-using Lormebex;
-using Lormebex.Common;
-
 namespace Lormebex.Ciaza.Ciaza15
 {
 	/// <summary>
