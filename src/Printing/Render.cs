@@ -23,7 +23,7 @@ namespace Lormebex.Printing
 		{
 			public string Text;
 			public Font Font;
-			public PointF Polozenie;
+			public float X;
 			public float Szerokosc;
 			public int Wiersz;
 		}
@@ -42,7 +42,7 @@ namespace Lormebex.Printing
 			Fragment fragment = new Fragment();
 			fragment.Text = text;
 			fragment.Font = font;
-			fragment.Polozenie = new PointF(x, wiersz * DefaultFont.Height);
+			fragment.X = x;
 			fragment.Szerokosc = Pomiar.MeasureString(text, font, PointF.Empty, Format).Width;
 			fragment.Wiersz = wiersz;
 			fragmenty.Add(fragment);
@@ -86,17 +86,18 @@ namespace Lormebex.Printing
 		public void Draw(Graphics g)
 		{
 			foreach (Fragment fragment in fragmenty) {
+				PointF polozenie = new PointF(fragment.X, fragment.Wiersz * DefaultFont.Height);
 				if (!fragment.Font.Underline) {
-					g.DrawString(fragment.Text, fragment.Font, Brushes.Black, fragment.Polozenie, Format);
+					g.DrawString(fragment.Text, fragment.Font, Brushes.Black, polozenie, Format);
 					continue;
 				}
 				// Mono's GDI+ paints no underline, so the text goes without it and the line is
 				// drawn under it here, the same on every platform.
 				using (Font font = new Font(fragment.Font, fragment.Font.Style & ~FontStyle.Underline)) {
-					g.DrawString(fragment.Text, font, Brushes.Black, fragment.Polozenie, Format);
+					g.DrawString(fragment.Text, font, Brushes.Black, polozenie, Format);
 				}
-				float y = fragment.Polozenie.Y + fragment.Font.GetHeight(g) - 1;
-				g.DrawLine(Pens.Black, fragment.Polozenie.X, y, fragment.Polozenie.X + fragment.Szerokosc, y);
+				float y = polozenie.Y + fragment.Font.GetHeight(g) - 1;
+				g.DrawLine(Pens.Black, fragment.X, y, fragment.X + fragment.Szerokosc, y);
 			}
 		}
 
