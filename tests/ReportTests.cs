@@ -59,8 +59,23 @@ namespace Ciaza15.Tests
 				string[] wydruk = b.Wydruk();
 				Assert.Contains("Płód 1.Czynność serca płodu: widoczna", wydruk);
 				Assert.Contains("Tułów: nieprawidłowy - przepuklina", wydruk);
-				Assert.Contains("Wiek ciążowy na podstawie CRL = 45\u00A0mm, co odpowiada (Hadlock) 11t 2d, (Hansman) 11t 1d, (Campbell) 11t 1d, (Jeanty) 11t 2d", wydruk);
+				// Past the sheet's width the line goes on after a space, which stays at the end of the line before.
+				Assert.Contains("\nWiek ciążowy na podstawie CRL = 45\u00A0mm, co odpowiada (Hadlock) 11t 2d, (Hansman) 11t 1d, (Campbell) 11t 1d, (Jeanty) 11t 2d\n",
+					string.Join("\n", wydruk).Replace(" \n", " "));
 				Assert.Contains("Wiek ciążowy na podstawie BPD = 0\u00A0mm, co odpowiada ", wydruk);
+			}
+		}
+
+		[Fact]
+		public void LongAndMultiLineTextsStayOnTheSheet()
+		{
+			using (Badanie b = new Badanie()) {
+				string zalecenia = string.Join(" ", Enumerable.Repeat("kontrola za cztery tygodnie,", 12));
+				b.Page3.Komentarz.Text = "kontrola\r\n" + zalecenia;
+				string[] wydruk = b.Wydruk();
+				int i = System.Array.IndexOf(wydruk, "kontrola");
+				Assert.True(i > 0 && wydruk[i + 1].StartsWith("kontrola za") && wydruk[i + 1].Length < zalecenia.Length);
+				Assert.Equal(zalecenia, string.Concat(wydruk.Skip(i + 1).TakeWhile(l => l != "")));
 			}
 		}
 	}

@@ -1,6 +1,8 @@
+using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Text;
+using System.Text.RegularExpressions;
 
 namespace Lormebex.Printing
 {
@@ -13,6 +15,12 @@ namespace Lormebex.Printing
 		public static readonly Font DefaultFont = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular);
 		public static readonly Font DefaultBoldFont = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold);
 		public static readonly Font DefaultUnderlineFont = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Underline);
+
+		/// <summary>
+		/// The width a line may take: an A4 sheet, 794 wide at 96 dpi, less a margin of 48 on each
+		/// side.
+		/// </summary>
+		public static readonly float SzerokoscWiersza = 794 - 2 * 48;
 
 		private static readonly Graphics Pomiar = Graphics.FromImage(new Bitmap(1, 1));
 		private static readonly StringFormat Format = new StringFormat(StringFormat.GenericTypographic) {
@@ -35,18 +43,31 @@ namespace Lormebex.Printing
 		private int wiersz;
 
 		/// <summary>
-		/// Adds the text to the current line in the current font.
+		/// Adds the text to the current line in the current font. A line break in the text ends the
+		/// line, and a word that would pass SzerokoscWiersza goes on to the next line; a no-break
+		/// space keeps its words together.
 		/// </summary>
 		public void Write(string text)
 		{
-			Fragment fragment = new Fragment();
-			fragment.Text = text;
-			fragment.Font = font;
-			fragment.X = x;
-			fragment.Szerokosc = Pomiar.MeasureString(text, font, PointF.Empty, Format).Width;
-			fragment.Wiersz = wiersz;
-			fragmenty.Add(fragment);
-			x += fragment.Szerokosc;
+			string[] wiersze = text.Split(new string[] { "\r\n", "\n" }, StringSplitOptions.None);
+			for (int i = 0; i < wiersze.Length; i ++) {
+				if (i > 0) {
+					NewLine();
+				}
+				foreach (string slowo in Regex.Split(wiersze[i], "(?<= )")) {
+					Fragment fragment = new Fragment();
+					fragment.Text = slowo;
+					fragment.Font = font;
+					fragment.Szerokosc = Pomiar.MeasureString(slowo, font, PointF.Empty, Format).Width;
+					if (x > margines && x + fragment.Szerokosc > SzerokoscWiersza) {
+						NewLine();
+					}
+					fragment.X = x;
+					fragment.Wiersz = wiersz;
+					fragmenty.Add(fragment);
+					x += fragment.Szerokosc;
+				}
+			}
 		}
 
 		/// <summary>
