@@ -41,7 +41,7 @@ namespace Lormebex.Ciaza.Ciaza15
 		public	Lormebex.Common.NumericTextBox CRL;
 		public	System.Windows.Forms.GroupBox CzynnoscSercaGroup;
 		public	Lormebex.Common.NumericTextBox ASP;
-		public	System.Windows.Forms.RadioButton NiwidocznaCzynnoscRadio;
+		public	System.Windows.Forms.RadioButton NiewidocznaCzynnoscRadio;
 		public	System.Windows.Forms.RadioButton WidocznaCzynnoscRadio;
 		public	System.Windows.Forms.GroupBox RuchyPloduGroup;
 		public	System.Windows.Forms.RadioButton RuchyNiewidoczne;
@@ -50,7 +50,7 @@ namespace Lormebex.Ciaza.Ciaza15
 		public	System.Windows.Forms.Panel CRLPanel;
 		public	System.Windows.Forms.TextBox JeantyCRL;
 		public	System.Windows.Forms.TextBox CampbellCRL;
-		public	Lormebex.Common.OneStateCheckBox Jeanty;
+		public	Lormebex.Common.OneStateCheckBox JeantyCRLCheckBox;
 		public	Lormebex.Common.OneStateCheckBox CampbellCRLCheckBox;
 		public	System.Windows.Forms.TextBox HansmanCRL;
 		public	System.Windows.Forms.TextBox HadlockCRL;
@@ -144,7 +144,7 @@ namespace Lormebex.Ciaza.Ciaza15
 			this.CRLPanel					= new System.Windows.Forms.Panel();
 			this.JeantyCRL					= new System.Windows.Forms.TextBox();
 			this.CampbellCRL				= new System.Windows.Forms.TextBox();
-			this.Jeanty						= new Lormebex.Common.OneStateCheckBox();
+			this.JeantyCRLCheckBox			= new Lormebex.Common.OneStateCheckBox();
 			this.CampbellCRLCheckBox		= new Lormebex.Common.OneStateCheckBox();
 			this.HansmanCRL					= new System.Windows.Forms.TextBox();
 			this.HadlockCRL					= new System.Windows.Forms.TextBox();
@@ -161,7 +161,7 @@ namespace Lormebex.Ciaza.Ciaza15
 			this.CzynnoscSercaGroup			= new System.Windows.Forms.GroupBox();
 			this.label10					= new System.Windows.Forms.Label();
 			this.ASP						= new Lormebex.Common.NumericTextBox();
-			this.NiwidocznaCzynnoscRadio	= new System.Windows.Forms.RadioButton();
+			this.NiewidocznaCzynnoscRadio	= new System.Windows.Forms.RadioButton();
 			this.WidocznaCzynnoscRadio		= new System.Windows.Forms.RadioButton();
 			this.RuchyPloduGroup			= new System.Windows.Forms.GroupBox();
 			this.RuchyNiewidoczne			= new System.Windows.Forms.RadioButton();
@@ -546,7 +546,7 @@ namespace Lormebex.Ciaza.Ciaza15
 			// 
 			this.CRLPanel.Controls.Add(this.JeantyCRL);
 			this.CRLPanel.Controls.Add(this.CampbellCRL);
-			this.CRLPanel.Controls.Add(this.Jeanty);
+			this.CRLPanel.Controls.Add(this.JeantyCRLCheckBox);
 			this.CRLPanel.Controls.Add(this.CampbellCRLCheckBox);
 			this.CRLPanel.Controls.Add(this.HansmanCRL);
 			this.CRLPanel.Controls.Add(this.HadlockCRL);
@@ -581,15 +581,15 @@ namespace Lormebex.Ciaza.Ciaza15
 			this.CampbellCRL.TabStop = false;
 			this.CampbellCRL.Text = "";
 			// 
-			// Jeanty
+			// JeantyCRLCheckBox
 			// 
-			this.Jeanty.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.Jeanty.Location = new System.Drawing.Point(152, 32);
-			this.Jeanty.Name = "Jeanty";
-			this.Jeanty.Size = new System.Drawing.Size(72, 24);
-			this.Jeanty.TabIndex = 6;
-			this.Jeanty.TabStop = false;
-			this.Jeanty.Text = "Jeanty";
+			this.JeantyCRLCheckBox.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.JeantyCRLCheckBox.Location = new System.Drawing.Point(152, 32);
+			this.JeantyCRLCheckBox.Name = "JeantyCRLCheckBox";
+			this.JeantyCRLCheckBox.Size = new System.Drawing.Size(72, 24);
+			this.JeantyCRLCheckBox.TabIndex = 6;
+			this.JeantyCRLCheckBox.TabStop = false;
+			this.JeantyCRLCheckBox.Text = "Jeanty";
 			// 
 			// CampbellCRLCheckBox
 			// 
@@ -754,7 +754,7 @@ namespace Lormebex.Ciaza.Ciaza15
 			// 
 			this.CzynnoscSercaGroup.Controls.Add(this.label10);
 			this.CzynnoscSercaGroup.Controls.Add(this.ASP);
-			this.CzynnoscSercaGroup.Controls.Add(this.NiwidocznaCzynnoscRadio);
+			this.CzynnoscSercaGroup.Controls.Add(this.NiewidocznaCzynnoscRadio);
 			this.CzynnoscSercaGroup.Controls.Add(this.WidocznaCzynnoscRadio);
 			this.CzynnoscSercaGroup.FlatStyle = System.Windows.Forms.FlatStyle.System;
 			this.CzynnoscSercaGroup.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
@@ -793,16 +793,16 @@ namespace Lormebex.Ciaza.Ciaza15
 			this.ASP.Text = "0";
 			this.ASP.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			// 
-			// NiwidocznaCzynnoscRadio
+			// NiewidocznaCzynnoscRadio
 			// 
-			this.NiwidocznaCzynnoscRadio.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.NiwidocznaCzynnoscRadio.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
-			this.NiwidocznaCzynnoscRadio.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.NiwidocznaCzynnoscRadio.Location = new System.Drawing.Point(176, 16);
-			this.NiwidocznaCzynnoscRadio.Name = "NiwidocznaCzynnoscRadio";
-			this.NiwidocznaCzynnoscRadio.Size = new System.Drawing.Size(88, 24);
-			this.NiwidocznaCzynnoscRadio.TabIndex = 3;
-			this.NiwidocznaCzynnoscRadio.Text = "niewidoczna";
+			this.NiewidocznaCzynnoscRadio.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.NiewidocznaCzynnoscRadio.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
+			this.NiewidocznaCzynnoscRadio.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.NiewidocznaCzynnoscRadio.Location = new System.Drawing.Point(176, 16);
+			this.NiewidocznaCzynnoscRadio.Name = "NiewidocznaCzynnoscRadio";
+			this.NiewidocznaCzynnoscRadio.Size = new System.Drawing.Size(88, 24);
+			this.NiewidocznaCzynnoscRadio.TabIndex = 3;
+			this.NiewidocznaCzynnoscRadio.Text = "niewidoczna";
 			// 
 			// WidocznaCzynnoscRadio
 			// 

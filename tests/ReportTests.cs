@@ -54,7 +54,7 @@ namespace Ciaza15.Tests
 				b.Page2.NieprawidlowyTulowRadio.Checked = true;
 				b.Page2.Nieprawidlowytulow.Text = "przepuklina";
 				b.Page2.CRL.Text = "45";
-				b.Page2.Jeanty.Checked = b.Page2.CampbellCRLCheckBox.Checked = b.Page2.HansmanCRLCheckBox.Checked = true;
+				b.Page2.JeantyCRLCheckBox.Checked = b.Page2.CampbellCRLCheckBox.Checked = b.Page2.HansmanCRLCheckBox.Checked = true;
 				b.Page2.HadlockBPDCheckBox.Checked = false;
 				string[] wydruk = b.Wydruk();
 				Assert.Contains("Płód 1.Czynność serca płodu: widoczna", wydruk);

@@ -31,7 +31,7 @@ namespace Ciaza15.Tests
 		public void FetusPageGoesIntoItsDataModuleAndBack()
 		{
 			using (Badanie b = new Badanie()) {
-				b.Page2.NiwidocznaCzynnoscRadio.Checked = true;
+				b.Page2.NiewidocznaCzynnoscRadio.Checked = true;
 				b.Page2.ASP.Text = "150";
 				b.Page2.NieprawidlowaGlowaRadio.Checked = true;
 				b.Page2.NieprawidlowaGlowa.Text = "poszerzone komory";
@@ -46,12 +46,12 @@ namespace Ciaza15.Tests
 				Assert.Equal(1 | 2, plod[PlodDataModule.CRL_RODZAJ_KEY]);
 
 				using (Badanie nowe = b.Otworz()) {
-					Assert.True(nowe.Page2.NiwidocznaCzynnoscRadio.Checked);
+					Assert.True(nowe.Page2.NiewidocznaCzynnoscRadio.Checked);
 					Assert.Equal("150", nowe.Page2.ASP.Text);
 					Assert.True(nowe.Page2.NieprawidlowaGlowaRadio.Checked);
 					Assert.Equal("poszerzone komory", nowe.Page2.NieprawidlowaGlowa.Text);
 					Assert.True(nowe.Page2.HansmanCRLCheckBox.Checked && nowe.Page2.HadlockCRLCheckBox.Checked);
-					Assert.False(nowe.Page2.CampbellCRLCheckBox.Checked || nowe.Page2.Jeanty.Checked);
+					Assert.False(nowe.Page2.CampbellCRLCheckBox.Checked || nowe.Page2.JeantyCRLCheckBox.Checked);
 				}
 			}
 		}
