@@ -27,7 +27,7 @@ namespace Lormebex.Ciaza.Ciaza15
                 /// </summary>
                 public static readonly string ENABLED_DATA_KEY = "enabled_data";
                 public static readonly string LAMBDA_KEY = "lambda";
-                public static readonly string INNA_LAMDA_KEY = "inna_lambda";
+                public static readonly string INNA_LAMBDA_KEY = "inna_lambda";
                 public static readonly string UKM_KEY = "ukm";
 
                 /// <summary>
@@ -37,7 +37,7 @@ namespace Lormebex.Ciaza.Ciaza15
                 {
                         name = "Ciaza15";
                 }
-                #region StudyDataModule Members
+                #region CiazaDataModule Members
 
                 public override string NazwaBadania()
                 {
@@ -69,7 +69,7 @@ namespace Lormebex.Ciaza.Ciaza15
                         this[BADANIE_KEY] = User.Current.Podpis;
                         this[ENABLED_DATA_KEY] = 0;
                         this[LAMBDA_KEY] = 1;
-                        this[INNA_LAMDA_KEY] = "";
+                        this[INNA_LAMBDA_KEY] = "";
                         this[UKM_KEY] = "";
                 }
 
@@ -87,7 +87,7 @@ namespace Lormebex.Ciaza.Ciaza15
                         if (control is Page3) {
                                 Page3 page = (Page3)control;
                                 GetChildData(KOSMOWKI_KEY, page.Kosmowka, page.KosmowkaSelector);
-                                this[PLYN_KEY] = GetRadioData(page.PlynGourp);
+                                this[PLYN_KEY] = GetRadioData(page.PlynGroup);
                                 ((JajnikiDataModule)this[JAJNIKI_KEY]).GetData(page.Jajniki);
                                 this[DLUGOSC_SZYJKI_KEY] = page.DlugoscSzyjki.DoubleValue;
                                 this[SZEROKOSC_KANALU_KEY] = page.SzerokoscKanalu.DoubleValue;
@@ -99,7 +99,7 @@ namespace Lormebex.Ciaza.Ciaza15
                                 this[CIAZA_MNOGA] = page.CiazaMnoga;
                                 this[ENABLED_DATA_KEY] = GetCheckBoxData(page);
                                 this[LAMBDA_KEY] = GetRadioData(page.LambdaPanel);
-                                this[INNA_LAMDA_KEY] = page.InnaLambda.Text;
+                                this[INNA_LAMBDA_KEY] = page.InnaLambda.Text;
                                 this[UKM_KEY] = page.UKM.Text;
                         }
                 }
@@ -118,7 +118,7 @@ namespace Lormebex.Ciaza.Ciaza15
                         if (control is Page3) {
                                 Page3 page = (Page3)control;
                                 SetChildData(KOSMOWKI_KEY, page.Kosmowka, page.KosmowkaSelector);
-                                SetRadioData(PLYN_KEY, page.PlynGourp);
+                                SetRadioData(PLYN_KEY, page.PlynGroup);
                                 ((JajnikiDataModule)this[JAJNIKI_KEY]).SetData(page.Jajniki);
                                 page.DlugoscSzyjki.Text = GetDouble(DLUGOSC_SZYJKI_KEY).ToString(INV);
                                 page.SzerokoscKanalu.Text = GetDouble(SZEROKOSC_KANALU_KEY).ToString(INV);
@@ -127,7 +127,7 @@ namespace Lormebex.Ciaza.Ciaza15
                                 page.BadanieWykonalCombo.Text = GetString(BADANIE_KEY);
                                 SetCheckBoxData(ENABLED_DATA_KEY, page);
                                 SetRadioData(LAMBDA_KEY, page.LambdaPanel);
-                                page.InnaLambda.Text = GetString(INNA_LAMDA_KEY);
+                                page.InnaLambda.Text = GetString(INNA_LAMBDA_KEY);
                                 page.UKM.Text = GetString(UKM_KEY);
                         }
                 }
@@ -157,44 +157,44 @@ namespace Lormebex.Ciaza.Ciaza15
                         render.Font(Render.DefaultFont);
                         render.Write(" ");
                         render.SetMargin();
-                        DataList kosmowki = (DataList)GetDataList(KOSMOWKI_KEY);
+                        DataList kosmowki = GetDataList(KOSMOWKI_KEY);
                         for (int i = 1; i <= kosmowki.Count; i ++) {
                                 render.Write(i + ".");
                                 render = kosmowki[i].FillRender(render);
                         }
                         render.ResetMargin();
                         render.NewLine();
-                        int ics;
+                        int val;
                         string str;
                         // Only values 1–3 print a line. Any other lambda value leaves just an
                         // empty line.
                         if (IsCiazaMnoga()) {
-                                ics = GetInt(LAMBDA_KEY);
-                                if (ics == 1) {
+                                val = GetInt(LAMBDA_KEY);
+                                if (val == 1) {
                                         render.Write("Objaw lambda");
                                 }
-                                if (ics == 2) {
+                                if (val == 2) {
                                         render.Write("Błony rozdzielające");
                                 }
-                                if (ics == 3) {
-                                        render.Write(GetString(INNA_LAMDA_KEY));
+                                if (val == 3) {
+                                        render.Write(GetString(INNA_LAMBDA_KEY));
                                 }
                                 render.NewLine();
                         }
                         render.Font(Render.DefaultBoldFont);
                         render.Write("Ilość płynu owodniowego: ");
                         render.Font(Render.DefaultFont);
-                        ics = GetInt(PLYN_KEY);
+                        val = GetInt(PLYN_KEY);
                         // The fluid value selects a text from the Strings table, so it must fall
                         // within that table's range.
-                        render.Write(Strings.GetString(ics, Strings.Ciaza15.PLYN));
+                        render.Write(Strings.GetString(val, Strings.Ciaza15.PLYN));
                         render.NewLine();
                         render = ((JajnikiDataModule)this[JAJNIKI_KEY]).FillRender(render);
                         str = "";
-                        ics = GetInt(ENABLED_DATA_KEY);
+                        val = GetInt(ENABLED_DATA_KEY);
                         // This is true exactly when bit 1 of the flags is set. For example, 3
                         // prints the cervix section and 2 does not.
-                        if (ics == (ics | 1)) {
+                        if (val == (val | 1)) {
                                 render.Font(Render.DefaultBoldFont);
                                 render.Write("Ocena długości szyjki macicy (głowica TV): ");
                                 render.Font(Render.DefaultFont);

@@ -23,7 +23,7 @@ namespace Lormebex.Ciaza.Ciaza15
 		public	System.Windows.Forms.RadioButton BlonyRozdzielajaceRadio;
 		public	System.Windows.Forms.RadioButton InnaLambdaRadio;
 		public	System.Windows.Forms.TextBox InnaLambda;
-		public	System.Windows.Forms.GroupBox PlynGourp;
+		public	System.Windows.Forms.GroupBox PlynGroup;
 		public	System.Windows.Forms.RadioButton PlynPrawidlowaRadio;
 		public	System.Windows.Forms.RadioButton PlynZmniejszonaRadio;
 		public	System.Windows.Forms.RadioButton PlynZwiekszonaRadio;
@@ -81,7 +81,7 @@ namespace Lormebex.Ciaza.Ciaza15
 			this.BlonyRozdzielajaceRadio	= new System.Windows.Forms.RadioButton();
 			this.InnaLambdaRadio	= new System.Windows.Forms.RadioButton();
 			this.InnaLambda	= new System.Windows.Forms.TextBox();
-			this.PlynGourp	= new System.Windows.Forms.GroupBox();
+			this.PlynGroup	= new System.Windows.Forms.GroupBox();
 			this.PlynPrawidlowaRadio	= new System.Windows.Forms.RadioButton();
 			this.PlynZmniejszonaRadio	= new System.Windows.Forms.RadioButton();
 			this.PlynZwiekszonaRadio	= new System.Windows.Forms.RadioButton();
@@ -96,7 +96,7 @@ namespace Lormebex.Ciaza.Ciaza15
 			this.BadanieWykonalCombo	= new System.Windows.Forms.ComboBox();
 			this.KosmowkaGroup.SuspendLayout();
 			this.LambdaPanel.SuspendLayout();
-			this.PlynGourp.SuspendLayout();
+			this.PlynGroup.SuspendLayout();
 			this.PrzydatkiGroup.SuspendLayout();
 			this.SuspendLayout();
 			// 
@@ -217,20 +217,20 @@ namespace Lormebex.Ciaza.Ciaza15
 			this.InnaLambda.TabIndex = 3;
 			this.InnaLambda.Text = "";
 			// 
-			// PlynGourp
+			// PlynGroup
 			// 
-			this.PlynGourp.Controls.Add(this.PlynZwiekszonaRadio);
-			this.PlynGourp.Controls.Add(this.PlynZmniejszonaRadio);
-			this.PlynGourp.Controls.Add(this.PlynPrawidlowaRadio);
-			this.PlynGourp.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.PlynGourp.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
-			this.PlynGourp.ForeColor = System.Drawing.SystemColors.ActiveCaption;
-			this.PlynGourp.Location = new System.Drawing.Point(0, 104);
-			this.PlynGourp.Name = "PlynGourp";
-			this.PlynGourp.Size = new System.Drawing.Size(664, 48);
-			this.PlynGourp.TabIndex = 1;
-			this.PlynGourp.TabStop = false;
-			this.PlynGourp.Text = "Ilość płynu owodniowego";
+			this.PlynGroup.Controls.Add(this.PlynZwiekszonaRadio);
+			this.PlynGroup.Controls.Add(this.PlynZmniejszonaRadio);
+			this.PlynGroup.Controls.Add(this.PlynPrawidlowaRadio);
+			this.PlynGroup.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.PlynGroup.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
+			this.PlynGroup.ForeColor = System.Drawing.SystemColors.ActiveCaption;
+			this.PlynGroup.Location = new System.Drawing.Point(0, 104);
+			this.PlynGroup.Name = "PlynGroup";
+			this.PlynGroup.Size = new System.Drawing.Size(664, 48);
+			this.PlynGroup.TabIndex = 1;
+			this.PlynGroup.TabStop = false;
+			this.PlynGroup.Text = "Ilość płynu owodniowego";
 			// 
 			// PlynPrawidlowaRadio
 			// 
@@ -461,7 +461,7 @@ namespace Lormebex.Ciaza.Ciaza15
 			// Page3
 			// 
 			this.Controls.Add(this.KosmowkaGroup);
-			this.Controls.Add(this.PlynGourp);
+			this.Controls.Add(this.PlynGroup);
 			this.Controls.Add(this.PrzydatkiGroup);
 			this.Controls.Add(this.SzyjkaCheckBox);
 			this.Controls.Add(this.label2);
@@ -481,7 +481,7 @@ namespace Lormebex.Ciaza.Ciaza15
 			this.Size = new System.Drawing.Size(664, 472);
 			this.KosmowkaGroup.ResumeLayout(false);
 			this.LambdaPanel.ResumeLayout(false);
-			this.PlynGourp.ResumeLayout(false);
+			this.PlynGroup.ResumeLayout(false);
 			this.PrzydatkiGroup.ResumeLayout(false);
 			this.ResumeLayout(false);
 
